@@ -13,5 +13,14 @@ namespace InstallerActions.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8431/")]
+        public string BackofficeLink {
+            get {
+                return ((string)(this["BackofficeLink"]));
+            }
+        }
     }
 }
