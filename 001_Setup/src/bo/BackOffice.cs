@@ -184,7 +184,7 @@ namespace bo
                 }
 
             }
-            else label.Buylink = _phNum;
+            else label.PhoneNum = _phNum;
         }
 
         private string SetDefaults()
