@@ -18,7 +18,7 @@ namespace InstallerActions.Tests
     public sealed class BackofficeFixture : IDisposable
     {
         public const string Address = "http://127.0.0.1:8431/";
-        private const string CustomKeys = @"HKEY_CURRENT_USER\Software\Security 2000\Name";
+        private const string CustomKeysPath = @"Software\Security 2000\Name";
         private const string Marker = "end-of-requests";
 
         public static readonly string Root = FindRoot();
@@ -102,13 +102,16 @@ namespace InstallerActions.Tests
         {
             try
             {
-                if (c1.HasValue) Registry.SetValue(CustomKeys, "c1", c1.Value);
-                if (c2.HasValue) Registry.SetValue(CustomKeys, "c2", c2.Value);
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(CustomKeysPath))
+                {
+                    if (c1.HasValue) key.SetValue("c1", c1.Value);
+                    if (c2.HasValue) key.SetValue("c2", c2.Value);
+                }
                 action();
             }
             finally
             {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Security 2000\Name", true))
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(CustomKeysPath, true))
                 {
                     if (key != null)
                     {
