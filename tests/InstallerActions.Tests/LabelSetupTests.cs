@@ -35,7 +35,8 @@ namespace InstallerActions.Tests
         {
             Assert.Equal("demo-client", LabelSetup.UpdateServerSuffix());
             BackofficeFixture.WithCustomKeys(1, null, () => Assert.Equal("demo-client", LabelSetup.UpdateServerSuffix()));
-            BackofficeFixture.WithCustomKeys(2, null, () => Assert.Equal("alpha-client", LabelSetup.UpdateServerSuffix()));
+            BackofficeFixture.WithCustomKeys(2, null, () => Assert.Equal("alpha-client3", LabelSetup.UpdateServerSuffix()));
+            BackofficeFixture.WithCustomKeys(5, null, () => Assert.Equal("alpha-client5", LabelSetup.UpdateServerSuffix()));
         }
     }
 }

@@ -368,7 +368,7 @@ namespace Setup
                 default:
                     int update = backoffice.HasValue ? backoffice.GetValueOrDefault():0;
                     update = (update % 2 == 0)?update+1:update;
-                    return String.Format(_updateServerSuffixAlpha, update);
+                    return String.Format("{0}{1}", _updateServerSuffixAlpha, update);
             }
         }
 

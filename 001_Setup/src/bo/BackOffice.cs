@@ -204,8 +204,8 @@ namespace bo
             myHttpWebRequest.ContentLength = data.Length;
             try
             {
-                Stream requestStream = myHttpWebRequest.GetRequestStream();
-                requestStream.Write(data, 0, data.Length);
+                using (Stream requestStream = myHttpWebRequest.GetRequestStream())
+                    requestStream.Write(data, 0, data.Length);
 
                 using (var myHttpWebResponse = myHttpWebRequest.GetResponse())
                 {
@@ -262,8 +262,8 @@ namespace bo
 
             try
             {
-                Stream requestStream = myHttpWebRequest.GetRequestStream();
-                requestStream.Write(data, 0, data.Length);
+                using (Stream requestStream = myHttpWebRequest.GetRequestStream())
+                    requestStream.Write(data, 0, data.Length);
 
                 using (var myHttpWebResponse = myHttpWebRequest.GetResponse())
                 {
