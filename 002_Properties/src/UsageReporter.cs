@@ -90,8 +90,8 @@ internal sealed class UsageReporter
 
         try
         {
-            Stream requestStream = request.GetRequestStream();
-            requestStream.Write(body, 0, body.Length);
+            using (Stream requestStream = request.GetRequestStream())
+                requestStream.Write(body, 0, body.Length);
 
             using (WebResponse response = request.GetResponse())
             using (Stream responseStream = response.GetResponseStream())
@@ -154,12 +154,12 @@ internal sealed class UsageReporter
 
         try
         {
-            Stream stream = request.GetRequestStream();
-            stream.Write(data, 0, data.Length);
+            using (Stream requestStream = request.GetRequestStream())
+                requestStream.Write(data, 0, data.Length);
 
             using (WebResponse response = request.GetResponse())
             {
-                stream = response.GetResponseStream();
+                Stream stream = response.GetResponseStream();
                 // With no response stream, nothing is printed and no retry happens.
                 if (stream == null)
                 {
