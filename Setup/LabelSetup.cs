@@ -8,11 +8,11 @@ namespace Setup
     public class LabelSetup
     {
         /// <summary>
-        /// These hold the current window width and height in pixels, not ratios. The ratios come
-        /// from RelativeX/RelativeY and SplashRelativeX/SplashRelativeY.
+        /// The current window width and height in pixels. The ratios come from RelativeX/RelativeY
+        /// and SplashRelativeX/SplashRelativeY.
         /// </summary>
-        private readonly float relativeX;
-        private readonly float relativeY;
+        private readonly float _currentSizeX;
+        private readonly float _currentSizeY;
         private static float _originalSizeX = 800;
         private static float _originalSizeY = 567;
 
@@ -100,8 +100,8 @@ namespace Setup
         /// </summary>
         public LabelSetup(Size currentSize, Size? originalSize)
         {
-            relativeX = currentSize.Width;
-            relativeY = currentSize.Height;
+            _currentSizeX = currentSize.Width;
+            _currentSizeY = currentSize.Height;
             if (originalSize.HasValue)
             {
                 _originalSizeX = originalSize.Value.Width;
@@ -357,16 +357,16 @@ namespace Setup
         /// </summary>
         public static String UpdateServerSuffix()
         {
-            var backoffice = bo.Backoffice.GetCustom1Key();
-            // A missing back-office key is treated as 0, so null, 0 and 1 all select the demo
+            var custom1 = bo.Backoffice.GetCustom1Key();
+            // A missing custom key is treated as 0, so null, 0 and 1 all select the demo
             // channel.
-            switch (backoffice.HasValue ? backoffice.GetValueOrDefault():0)
+            switch (custom1.GetValueOrDefault())
             {
                 case 0:
                 case 1:
                     return _updateServerSuffixDemo;
                 default:
-                    int update = backoffice.HasValue ? backoffice.GetValueOrDefault():0;
+                    int update = custom1.GetValueOrDefault();
                     update = (update % 2 == 0)?update+1:update;
                     return String.Format("{0}{1}", _updateServerSuffixAlpha, update);
             }
@@ -386,7 +386,7 @@ namespace Setup
             // 1600-wide window with an 800-wide original gives 2.0, so MinimizeButtonPosTl.X = 2.0
             // * 750 = 1500. A zero width in originalSize gives an infinite or NaN factor, which
             // the point getters then pass to Convert.ToInt32.
-            get { return relativeX / _originalSizeX; }
+            get { return _currentSizeX / _originalSizeX; }
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace Setup
         /// </summary>
         public float RelativeY
         {
-            get { return relativeY / _originalSizeY; }
+            get { return _currentSizeY / _originalSizeY; }
         }
         #endregion
 
@@ -408,7 +408,7 @@ namespace Setup
             // This divides the same current window size as RelativeX, so it gives a true splash
             // scale only when the LabelSetup was built with the splash window's size. A 403 x 247
             // window gives 1.0, so the close button spans x 376..396 and y 5..25.
-            get { return relativeX / 403; }
+            get { return _currentSizeX / 403; }
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace Setup
         /// </summary>
         public float SplashRelativeY
         {
-            get { return relativeY / 247; }
+            get { return _currentSizeY / 247; }
         }
         #endregion
     }
