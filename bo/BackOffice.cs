@@ -270,8 +270,7 @@ namespace bo
                     using (var responseStream = myHttpWebResponse.GetResponseStream())
                     {
                         var reader = new StreamReader(responseStream);
-                        string output = reader.ReadToEnd();
-                        return output;
+                        return reader.ReadToEnd();
                     }
                 }
             }
@@ -295,8 +294,7 @@ namespace bo
                 sb.Append(keyValue.Value);
                 ++index;
             }
-            byte[] content = Encoding.UTF8.GetBytes(sb.ToString());
-            return content;
+            return Encoding.UTF8.GetBytes(sb.ToString());
         }
 
         public bool CheckKey(string key, bool registration)
@@ -337,31 +335,31 @@ namespace bo
             if (hash == null) throw new Exception("hash not created");
             var s = Helper.Common.ByteArrToString(hash);
             var httpWReq = (HttpWebRequest)WebRequest.Create(Helper.Common.BackofficeLink);
-            var iP = Helper.Common.MySqlEscape(Helper.FingerPrint.MachineId);
+            var machineId = Helper.Common.MySqlEscape(Helper.FingerPrint.MachineId);
             int? custom1 = Backoffice.GetCustom1Key();
             int? custom2 = Backoffice.GetCustom2Key();
             string postData;
             if ((custom1 != null) && (custom2 != null))
             {
                 postData =
-                    "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom1=" + custom1 + "&custom2=" + custom2 + "&mid=" + iP;
+                    "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom1=" + custom1 + "&custom2=" + custom2 + "&mid=" + machineId;
             }
             else
                 if (custom1 != null)
                 {
                     postData =
-                        "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom1=" + custom1 + "&mid=" + iP;
+                        "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom1=" + custom1 + "&mid=" + machineId;
                 }
                 else
                     if (custom2 != null)
                     {
                         postData =
-                            "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom2=" + custom2 + "&mid=" + iP;
+                            "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&custom2=" + custom2 + "&mid=" + machineId;
                     }
                     else
                     {
                         postData =
-                            "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&mid=" + iP;
+                            "action=check&hash=" + s + "&key=" + key + "&lid=" + Setup.LabelSetup.LabelId + "&mid=" + machineId;
                     }
             var data = Encoding.UTF8.GetBytes(postData);
             httpWReq.Method = "POST";
@@ -403,8 +401,8 @@ namespace bo
 
         public static int? GetCustom2Key()
         {
-            object c1 = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\" + Setup.LabelSetup.CompanyName + @"\" + Setup.LabelSetup.LabelName, "c2", null);
-            return c1 == null ? null : ((int?)Convert.ToInt32(c1));
+            object c2 = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\" + Setup.LabelSetup.CompanyName + @"\" + Setup.LabelSetup.LabelName, "c2", null);
+            return c2 == null ? null : ((int?)Convert.ToInt32(c2));
         }
     }
 
