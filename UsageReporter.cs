@@ -114,10 +114,10 @@ internal sealed class UsageReporter
     private static void SendReport(bool isRetry, int status, int? first, int? second)
     {
         string language = Thread.CurrentThread.CurrentCulture.IetfLanguageTag;
-        object inputLanguage = Helper.Common.MySqlEscape(InputLanguage.CurrentInputLanguage.Culture.NativeName);
+        string inputLanguage = Helper.Common.MySqlEscape(InputLanguage.CurrentInputLanguage.Culture.NativeName);
         string macAddress = Helper.Common.GetMacAddress();
         Version version = Helper.Common.SoftVersion;
-        object machineId = Helper.Common.MySqlEscape(Helper.FingerPrint.MachineId);
+        string machineId = Helper.Common.MySqlEscape(Helper.FingerPrint.MachineId);
 
         string body;
         // Picks one of four formats depending on which optional numbers are present, so each
