@@ -5,7 +5,7 @@ using Xunit;
 namespace InstallerActions.Tests
 {
     /// <summary>
-    /// Jobs 6 to 9: label configuration, key check, activation and custom keys against the
+    /// Label configuration, key check, activation and custom keys against the
     /// back-office stand-in
     /// </summary>
     [Collection("Backoffice")]

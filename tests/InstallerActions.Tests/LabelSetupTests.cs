@@ -5,7 +5,7 @@ using Xunit;
 namespace InstallerActions.Tests
 {
     /// <summary>
-    /// Job 10: window layout and branding. In the back-office collection, as the original size is
+    /// Window layout and branding. In the back-office collection, as the original size is
     /// static and UpdateServerSuffix reads the custom keys.
     /// </summary>
     [Collection("Backoffice")]

@@ -4,7 +4,7 @@ using Xunit;
 namespace InstallerActions.Tests
 {
     /// <summary>
-    /// Jobs 1 to 5: the program run as a user runs it, against the back-office stand-in
+    /// The program run as a user runs it, against the back-office stand-in
     /// </summary>
     [Collection("Backoffice")]
     public class ProgramTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace InstallerActions.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: escaping, hashing and the label configuration's parsing
+    /// The rules the program and the back-office calls rest on: escaping, hashing and the label configuration's parsing
     /// </summary>
     public class RulesTests
     {
