@@ -192,7 +192,7 @@ namespace bo
             return string.Empty;
         }
 
-        private string MakeRequest(bool checkYes)
+        private string MakeRequest(bool isRetry)
         {
             var myHttpWebRequest = (HttpWebRequest)WebRequest.Create(GetLinkBase());
             string requestString = GetRequestString();
@@ -220,7 +220,7 @@ namespace bo
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                if (!checkYes)
+                if (!isRetry)
                 {
                     result = MakeRequest(true);
                 }
